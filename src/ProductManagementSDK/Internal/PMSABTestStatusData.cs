@@ -1,0 +1,8 @@
+namespace ProductManagementSDK.Internal
+{
+    public class PMSABTestStatusData
+    {
+        public PMSABTestData data;
+        public PMSABTestStatus status;
+    }
+}
