@@ -1,5 +1,4 @@
 using UnityEngine;
-using Velvomex.Ohsheep.Models;
 using System;
 
 public class FacebookFriendsModel : IComparable<FacebookFriendsModel> {

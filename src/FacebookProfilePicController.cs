@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using Velvomex.Ohsheep.Game;
 using System.Collections.Generic;
-using Velvomex.Ohsheep.Models;
 using Velvomex.Ohsheep.Virality;
 using Velvomex.Ohsheep.Utils;
 

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.IO;
 using Velvomex.Ohsheep.Events;
-using Velvomex.Ohsheep.Events.MapScreenShotEvents;
+using static Velvomex.Ohsheep.Events.MapScreenShotEvents;
 using Velvomex.Ohsheep.Game;
 using Velvomex.Ohsheep.Utils;
 using UnityEngine;

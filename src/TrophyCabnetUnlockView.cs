@@ -1,14 +1,9 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Velvomex.Ohsheep.Player;
-using Velvomex.Ohsheep.Area;
-using Stores;
 using System.Collections;
 using DG.Tweening;
 using Velvomex.Ohsheep.Views;
 using Velvomex.Ohsheep.Game;
-using Velvomex.Ohsheep.UI;
-using Velvomex.Ohsheep.AudiobookView;
 
 
 public class TrophyCabnetUnlockView : BaseView 

@@ -17,7 +17,7 @@ namespace ProductManagementSDK.Internal
 		public void MakeApiCall(PMSRequestData reqContainer)
 		{
 			WWW www;
-			if(reqContainer.type == PMSRequestData.RequestType.HTTP)
+			if(reqContainer.type == PMSRequestType.HTTP)
 			{
 				// Any headers set earlier are replaced, so only Content-Type is sent.
 				reqContainer.RequestHeaders = new Dictionary<string, string>();

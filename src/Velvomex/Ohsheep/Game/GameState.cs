@@ -1,6 +1,5 @@
 using UnityEngine.UI;
 using UnityEngine;
-using BehaviorDesigner.Runtime.Tasks.Unity.UnityInput;
 
 namespace Velvomex.Ohsheep.Game{
 	public class GameState {

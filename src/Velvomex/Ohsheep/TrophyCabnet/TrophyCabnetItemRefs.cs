@@ -1,7 +1,4 @@
-using Velvomex.Ohsheep.Animals;
 using Velvomex.Ohsheep.TrophyCabnet;
-using Velvomex.Ohsheep.FarmSheep;
-using Stores;
 using Tacticsoft;
 using UnityEngine;
 using UnityEngine.UI;

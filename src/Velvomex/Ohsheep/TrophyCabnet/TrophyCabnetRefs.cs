@@ -1,13 +1,9 @@
 using Velvomex.Ohsheep.Game;
-using Velvomex.Ohsheep.Tutorial;
 using Velvomex.Ohsheep.Views;
-using Stores;
 using UnityEngine;
 using UnityEngine.UI;
 using Tacticsoft;
 using DG.Tweening;
-using Velvomex.Ohsheep.UserData;
-using Velvomex.Ohsheep.Player;
 
 #pragma warning disable 649
 namespace Velvomex.Ohsheep.TrophyCabnet  

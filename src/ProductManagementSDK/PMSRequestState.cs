@@ -1,0 +1,6 @@
+namespace ProductManagementSDK
+{
+    public enum PMSRequestState
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace ProductManagementSDK
+{
+    public enum PMSRequestType
+    {
+        HTTP,
+        CONNECT
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Velvomex.Ohsheep.TrophyCabnet
+{
+	public class ScrollRectSnapStaticTrophyCabnet : MonoBehaviour
+	{
+	}
+}

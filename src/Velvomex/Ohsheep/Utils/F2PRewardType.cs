@@ -1,0 +1,6 @@
+namespace Velvomex.Ohsheep.Utils
+{
+	public enum F2PRewardType
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Velvomex.Ohsheep.Utils
+{
+	public enum RewardType
+	{
+		Cash
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Velvomex.Ohsheep.Views
+{
+	public abstract class BaseView : MonoBehaviour
+	{
+		public abstract void OnOpen(object initObject);
+
+		public abstract void OnClose();
+	}
+}

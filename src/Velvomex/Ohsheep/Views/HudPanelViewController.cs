@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Velvomex.Ohsheep.Views
+{
+	public class HudPanelViewController : MonoBehaviour
+	{
+		public TabViewController tabViewController;
+	}
+}
