@@ -3,6 +3,9 @@ using System.Globalization;
 using System.IO;
 using Stubs;
 using UnityEngine;
+using Velvomex.Ohsheep.Events;
+using Velvomex.Ohsheep.Game;
+using Velvomex.Ohsheep.Utils;
 
 /// <summary>
 /// The start: does the engine's part and no more. It builds the scene, reads the player's actions
@@ -18,6 +21,7 @@ public static class Program
 		string dataPath = Path.GetFullPath(args.Length > 0 ? args[0] : "PlayerData");
 		scene = Scene.Build(dataPath);
 		Console.WriteLine("scene built; saved data: " + Path.Combine(Application.persistentDataPath, PlayerPrefs.FileName));
+		EventManager.ShareScreenShotNotificationEvent.AddListener(() => Console.WriteLine("share screenshot notification fired"));
 
 		string line;
 		while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
@@ -48,9 +52,32 @@ public static class Program
 				Engine.Run(float.Parse(words[1], CultureInfo.InvariantCulture));
 				Console.WriteLine("game time: " + Engine.Time.ToString("0.00", CultureInfo.InvariantCulture) + " s");
 				break;
+			case "screenshot":
+				MapScreenShotEvents.ScreenShotEvent.Invoke(words.Length > 1 && words[1] == "prestige");
+				Engine.RunUntilIdle();
+				PrintScreenShot(scene.gameController.mapScreenShotController);
+				break;
+			case "share":
+				scene.gameController.mapScreenShotController.AddReward();
+				Engine.RunUntilIdle();
+				Console.WriteLine("reward text: " + scene.viewController.rewardViewController.rewardText.text);
+				Console.WriteLine("saved cash: " + PlayerPrefs.GetString(Constants.Cash, "0"));
+				break;
 			default:
 				Console.WriteLine("unknown command: " + words[0]);
 				break;
 		}
+	}
+
+	static void PrintScreenShot(MapScreenShotController controller)
+	{
+		Console.WriteLine("caption: " + scene.mapScreenShotHandler.descText.text);
+		Console.WriteLine("saved sprite: " + controller.ScreenShotSprite.rect.width + "x" + controller.ScreenShotSprite.rect.height);
+		string png = Path.Combine(Application.persistentDataPath, Constants.screenShotName);
+		Texture2D image = new Texture2D(1, 1);
+		image.LoadImage(File.ReadAllBytes(png));
+		Console.WriteLine("png: " + png + " (" + image.width + "x" + image.height + ", " + new FileInfo(png).Length + " bytes)");
+		Console.WriteLine("screenshot ready: " + controller.IsScreenShotReady);
+		Console.WriteLine("reward value: " + controller.RewardValue);
 	}
 }

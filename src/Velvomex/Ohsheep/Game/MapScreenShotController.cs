@@ -37,7 +37,7 @@ namespace Velvomex.Ohsheep.Game
 				{
 					double previousFarmValue = GameController.SharedInstance.levelProgressionController.GetPreviousFarmValue();
 					// The percentage is whole percent: previous farm value 2000 at 5 gives 100.
-					rewardValue = previousFarmValue * rewardPercentage * 0.01f;
+					rewardValue = previousFarmValue * rewardPercentage * 0.01;
 				}
 
 				return rewardValue;
