@@ -1,11 +1,13 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using Stubs;
 using UnityEngine;
 using Velvomex.Ohsheep.Events;
 using Velvomex.Ohsheep.Game;
 using Velvomex.Ohsheep.Utils;
+using Velvomex.Ohsheep.Views;
 
 /// <summary>
 /// The start: does the engine's part and no more. It builds the scene, reads the player's actions
@@ -63,6 +65,15 @@ public static class Program
 				Console.WriteLine("reward text: " + scene.viewController.rewardViewController.rewardText.text);
 				Console.WriteLine("saved cash: " + PlayerPrefs.GetString(Constants.Cash, "0"));
 				break;
+			case "open":
+				OpenView(words[1] == "trophy" ? scene.trophyCabnetRefs : scene.trophyCabnetUnlockView);
+				break;
+			case "close":
+				scene.viewController.openViews.Peek().OnClose();
+				Engine.RunUntilIdle();
+				PrintOpenViews();
+				Console.WriteLine("active HUD tabs: " + string.Join(", ", scene.tabViewController.tabs.Where(tab => tab.activeSelf).Select(tab => tab.name)));
+				break;
 			default:
 				Console.WriteLine("unknown command: " + words[0]);
 				break;
@@ -79,5 +90,29 @@ public static class Program
 		Console.WriteLine("png: " + png + " (" + image.width + "x" + image.height + ", " + new FileInfo(png).Length + " bytes)");
 		Console.WriteLine("screenshot ready: " + controller.IsScreenShotReady);
 		Console.WriteLine("reward value: " + controller.RewardValue);
+	}
+
+	static void OpenView(BaseView view)
+	{
+		scene.viewController.AddView(view, null);
+		TrophyCabnetUnlockView unlockView = view as TrophyCabnetUnlockView;
+		if (unlockView != null)
+		{
+			Console.WriteLine("heading: " + unlockView.Heading.text);
+			Console.WriteLine("body: " + unlockView.Body.text);
+			Console.WriteLine("button: " + unlockView.buttonText.text);
+			Console.WriteLine("area unlocked: " + unlockView.areaUnlockedText.text);
+		}
+		Engine.RunUntilIdle();
+		PrintOpenViews();
+		if (unlockView != null)
+		{
+			Console.WriteLine("scales: label " + unlockView.Label.localScale.x + ", glow " + unlockView.Glow.localScale.x + ", description " + unlockView.Description.localScale.x);
+		}
+	}
+
+	static void PrintOpenViews()
+	{
+		Console.WriteLine("open views: " + (scene.viewController.openViews.Count == 0 ? "none" : string.Join(", ", scene.viewController.openViews.Select(view => view.name))));
 	}
 }
