@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Stubs;
@@ -8,6 +9,7 @@ using Velvomex.Ohsheep.Events;
 using Velvomex.Ohsheep.Game;
 using Velvomex.Ohsheep.Utils;
 using Velvomex.Ohsheep.Views;
+using Velvomex.Ohsheep.Virality;
 
 /// <summary>
 /// The start: does the engine's part and no more. It builds the scene, reads the player's actions
@@ -74,6 +76,39 @@ public static class Program
 				PrintOpenViews();
 				Console.WriteLine("active HUD tabs: " + string.Join(", ", scene.tabViewController.tabs.Where(tab => tab.activeSelf).Select(tab => tab.name)));
 				break;
+			case "friend":
+				Friends(words[1])[words[2]] = new FacebookFriendsModel { ID = words[2], FriendName = words[3], profilePicURL = words[4] };
+				Console.WriteLine("friends " + words[1] + ": " + Friends(words[1]).Count);
+				break;
+			case "download":
+				if (words[1] == "playing")
+				{
+					scene.facebookProfilePicController.DownloadAllPlayingFriendsProfilePic();
+				}
+				else
+				{
+					scene.facebookProfilePicController.DownloadAllInvitableFriendsProfilePic();
+				}
+				Engine.RunUntilIdle();
+				foreach (FacebookFriendsModel friend in Friends(words[1]).Values)
+				{
+					Console.WriteLine(friend.FriendName + ": " + PictureSize(friend.FriendProfilePic));
+				}
+				break;
+			case "friends":
+				List<FacebookFriendsModel> friends = Friends("invitable").Values.ToList();
+				friends.Sort();
+				foreach (FacebookFriendsModel friend in friends)
+				{
+					Console.WriteLine(friend.FriendName + (friend.isFriendSelected ? " (chosen)" : "") + ": " + PictureSize(friend.FriendProfilePic));
+				}
+				break;
+			case "select":
+				scene.friendCell.ID = words[1];
+				scene.friendCell.SelectFriendClicked();
+				FacebookFriendsModel selected = Utility.GetValue(Friends("invitable"), words[1]);
+				Console.WriteLine(selected == null ? "no invitable friend " + words[1] : selected.FriendName + (selected.isFriendSelected ? " is chosen" : " is not chosen"));
+				break;
 			default:
 				Console.WriteLine("unknown command: " + words[0]);
 				break;
@@ -109,6 +144,17 @@ public static class Program
 		{
 			Console.WriteLine("scales: label " + unlockView.Label.localScale.x + ", glow " + unlockView.Glow.localScale.x + ", description " + unlockView.Description.localScale.x);
 		}
+	}
+
+	static Dictionary<string, FacebookFriendsModel> Friends(string list)
+	{
+		ViralityController virality = scene.gameController.viralityController;
+		return list == "playing" ? virality.facebookPlayerFrindsDict : virality.facebookFrindsDict;
+	}
+
+	static string PictureSize(Sprite picture)
+	{
+		return picture == null ? "no picture" : picture.rect.width + "x" + picture.rect.height;
 	}
 
 	static void PrintOpenViews()
