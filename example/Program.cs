@@ -3,8 +3,11 @@ using System.Globalization;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using ProductManagementSDK;
+using ProductManagementSDK.Internal;
 using Stubs;
 using UnityEngine;
+using UnityEngine.Purchasing;
 using Velvomex.Ohsheep.Events;
 using Velvomex.Ohsheep.Game;
 using Velvomex.Ohsheep.Utils;
@@ -26,6 +29,7 @@ public static class Program
 		scene = Scene.Build(dataPath);
 		Console.WriteLine("scene built; saved data: " + Path.Combine(Application.persistentDataPath, PlayerPrefs.FileName));
 		EventManager.ShareScreenShotNotificationEvent.AddListener(() => Console.WriteLine("share screenshot notification fired"));
+		PMSUtility.CloseOfferEvent.AddListener(() => Console.WriteLine("offer closed"));
 
 		string line;
 		while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
@@ -109,6 +113,27 @@ public static class Program
 				FacebookFriendsModel selected = Utility.GetValue(Friends("invitable"), words[1]);
 				Console.WriteLine(selected == null ? "no invitable friend " + words[1] : selected.FriendName + (selected.isFriendSelected ? " is chosen" : " is not chosen"));
 				break;
+			case "product":
+				Store.AddProduct(words[1], words[2], string.Join(" ", words.Skip(3)), "");
+				Console.WriteLine("store product " + words[1] + ": " + words[2]);
+				break;
+			case "goal":
+				string[] fields = string.Join(" ", words.Skip(1)).Split('|');
+				PMSGoalData goal = new PMSGoalData { productId = fields[0], title = fields[1], description = fields[2], iconUrl = fields[3], imageUrl = fields[4] };
+				PMSScrollItemView item = scene.AddScrollItem();
+				item.SetGoal(goal);
+				Engine.RunUntilIdle();
+				Console.WriteLine("goal " + scene.scrollItems.Count + ": " + goal.title + ", icon " + (item.icon.sprite != null ? "set" : "not set"));
+				break;
+			case "pick":
+				scene.scrollItems[int.Parse(words[1]) - 1].OnButtonPress();
+				Engine.RunUntilIdle();
+				PrintOffer();
+				break;
+			case "buy":
+				scene.offerCardView.OnBuyButtonPress();
+				Engine.RunUntilIdle();
+				break;
 			default:
 				Console.WriteLine("unknown command: " + words[0]);
 				break;
@@ -144,6 +169,17 @@ public static class Program
 		{
 			Console.WriteLine("scales: label " + unlockView.Label.localScale.x + ", glow " + unlockView.Glow.localScale.x + ", description " + unlockView.Description.localScale.x);
 		}
+	}
+
+	static void PrintOffer()
+	{
+		for (int i = 0; i < scene.scrollItems.Count; i++)
+		{
+			Console.WriteLine("goal " + (i + 1) + ": tick " + (scene.scrollItems[i].tick.gameObject.activeSelf ? "shown" : "hidden"));
+		}
+		PMSOfferCardView card = scene.offerCardView;
+		Console.WriteLine("card: " + card.titleText.text + " | " + card.detailText.text + " | " + card.buyButtonText.text);
+		Console.WriteLine("card icon " + (card.iconImage.sprite != null ? "set" : "not set") + ", image " + (card.cardImage.sprite != null ? "set" : "not set"));
 	}
 
 	static Dictionary<string, FacebookFriendsModel> Friends(string list)
