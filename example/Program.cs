@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using ProductManagementSDK;
 using ProductManagementSDK.Internal;
 using Stubs;
@@ -132,6 +133,14 @@ public static class Program
 				break;
 			case "buy":
 				scene.offerCardView.OnBuyButtonPress();
+				Engine.RunUntilIdle();
+				break;
+			case "post":
+				string body = string.Join(" ", words.Skip(3));
+				PMSRequestData request = new PMSRequestData { type = words[1] == "connect" ? PMSRequestType.CONNECT : PMSRequestType.HTTP, FullUrl = words[2], JsonData = body, Payload = Encoding.UTF8.GetBytes(body) };
+				request.InvokeSuccessCallback = (data, response) => Console.WriteLine("response: " + response);
+				request.ErrorCallback = (data, error) => Console.WriteLine("error stored: " + data.JsonResponse);
+				new PMSWWWController().MakeApiCall(request);
 				Engine.RunUntilIdle();
 				break;
 			default:
