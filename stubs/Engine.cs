@@ -13,7 +13,7 @@ namespace Stubs
 {
 	public static class Engine
 	{
-		public const float TimeStep = 1f / 60;
+		const float TimeStep = 1f / 60;
 
 		internal static readonly List<GameObject> objects = new List<GameObject>();
 		internal static readonly List<Tween> tweens = new List<Tween>();
@@ -78,7 +78,7 @@ namespace Stubs
 			}
 		}
 
-		public static bool IsIdle
+		static bool IsIdle
 		{
 			get { return routines.Count == 0 && tweens.Count == 0; }
 		}

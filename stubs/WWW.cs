@@ -43,11 +43,6 @@ namespace UnityEngine
 			get { return errorText; }
 		}
 
-		public byte[] bytes
-		{
-			get { return data; }
-		}
-
 		public string text
 		{
 			get { return data == null ? "" : Encoding.UTF8.GetString(data); }
