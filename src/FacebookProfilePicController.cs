@@ -12,7 +12,7 @@ using Velvomex.Ohsheep.Utils;
 public class FacebookProfilePicController : MonoBehaviour
 {
 	/// <summary>
-	/// Never reset, so a second call continues from the last index instead of zero.
+	/// Reset at each call, so a reloaded list is downloaded from its first friend.
 	/// </summary>
 	private int picIndex = 0;
 	private string currentFacebookId;
@@ -36,6 +36,7 @@ public class FacebookProfilePicController : MonoBehaviour
 			{
 				invitablekeysList.Add(item.Key);
 			}
+			picIndex = 0;
 			DownloadInvitableFriendProfilePic();
 		}
 	}
@@ -76,6 +77,7 @@ public class FacebookProfilePicController : MonoBehaviour
 			{
 				playingkeysList.Add(item.Key);
 			}
+			playingFriendPicIndex = 0;
 			DownloadPlayingFriendProfilePic();
 		}
 	}

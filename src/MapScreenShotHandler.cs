@@ -67,7 +67,7 @@ public class MapScreenShotHandler : MonoBehaviour
 		canvas.SetActive(false);
 		camera.cullingMask = mapCameraLayerMask;
 
-		GameController.SharedInstance.mapScreenShotController.IsScreenShotReady = true;
+		GameController.SharedInstance.mapScreenShotController.IsScreenShotReady = false;
 		camera.gameObject.SetActive(true);
 		RenderTexture renderTexture = new RenderTexture(resWidth, resHeight, 24);
 		camera.targetTexture = renderTexture;

@@ -10,7 +10,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine
 {
-	public class WWW
+	public class WWW : IDisposable
 	{
 		static readonly HttpClient client = new HttpClient();
 
@@ -59,6 +59,11 @@ namespace UnityEngine
 				}
 				return texture;
 			}
+		}
+
+		public void Dispose()
+		{
+			data = null;
 		}
 
 		async Task Load(string url, HttpContent content, Dictionary<string, string> headers)

@@ -16,25 +16,29 @@ public class FacebookFriendsTests
 		File.WriteAllBytes(Path.Combine(folder, "amy.png"), new Texture2D(30, 20).EncodeToPNG());
 		File.WriteAllBytes(Path.Combine(folder, "zoe.png"), new Texture2D(12, 40).EncodeToPNG());
 		Dictionary<string, FacebookFriendsModel> friends = playing ? scene.gameController.viralityController.facebookPlayerFrindsDict : scene.gameController.viralityController.facebookFrindsDict;
-		foreach (string name in new[] { "amy", "missing", "zoe" })
+		// The second round reloads the same list, which must be downloaded again from its start.
+		for (int round = 0; round < 2; round++)
 		{
-			friends[name] = new FacebookFriendsModel { ID = name, FriendName = name, profilePicURL = "file://" + Path.Combine(folder, name + ".png") };
-		}
+			foreach (string name in new[] { "amy", "missing", "zoe" })
+			{
+				friends[name] = new FacebookFriendsModel { ID = name, FriendName = name, profilePicURL = "file://" + Path.Combine(folder, name + ".png") };
+			}
 
-		if (playing)
-		{
-			scene.facebookProfilePicController.DownloadAllPlayingFriendsProfilePic();
-		}
-		else
-		{
-			scene.facebookProfilePicController.DownloadAllInvitableFriendsProfilePic();
-		}
-		Assert.True(Engine.RunUntilIdle());
+			if (playing)
+			{
+				scene.facebookProfilePicController.DownloadAllPlayingFriendsProfilePic();
+			}
+			else
+			{
+				scene.facebookProfilePicController.DownloadAllInvitableFriendsProfilePic();
+			}
+			Assert.True(Engine.RunUntilIdle());
 
-		Assert.Equal(new Rect(0, 0, 30, 20), friends["amy"].FriendProfilePic.rect);
-		Assert.Equal(new Rect(0, 0, 8, 8), friends["missing"].FriendProfilePic.rect);
-		Assert.Equal(new Rect(0, 0, 12, 40), friends["zoe"].FriendProfilePic.rect);
-		Assert.Equal(30, friends["amy"].FriendProfilePic.texture.width);
+			Assert.Equal(new Rect(0, 0, 30, 20), friends["amy"].FriendProfilePic.rect);
+			Assert.Equal(new Rect(0, 0, 8, 8), friends["missing"].FriendProfilePic.rect);
+			Assert.Equal(new Rect(0, 0, 12, 40), friends["zoe"].FriendProfilePic.rect);
+			Assert.Equal(30, friends["amy"].FriendProfilePic.texture.width);
+		}
 	}
 
 	[Fact]

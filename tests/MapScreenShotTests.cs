@@ -15,6 +15,7 @@ public class MapScreenShotTests
 		MapScreenShotController controller = scene.gameController.mapScreenShotController;
 
 		MapScreenShotEvents.ScreenShotEvent.Invoke(false);
+		Assert.False(controller.IsScreenShotReady);
 		Assert.True(Engine.RunUntilIdle());
 
 		Assert.Equal("My farm reached Fleece wool and is worth $2.00K!", scene.mapScreenShotHandler.descText.text);

@@ -101,6 +101,7 @@ namespace ProductManagementSDK.Internal
 					throw e;
 				}
 			}
+			www.Dispose();
 		}
 	}
 }

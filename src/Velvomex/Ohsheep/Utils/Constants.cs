@@ -125,7 +125,7 @@ namespace Velvomex.Ohsheep.Utils
 		public const string ServerSync = "Server_Sync";
 
 		// User
-		public const string UserWorth = "Server_Sync";
+		public const string UserWorth = "User_Worth";
 
 		//Vehicle
 		public const string FleetSizeKey = "FleetSizeKey";
@@ -205,7 +205,7 @@ namespace Velvomex.Ohsheep.Utils
 		public const float BoundOffsetForAnimation = 530.0f;
 
 		// Achievements
-		public const float APP_STORE_ID = 1179336011f;
+		public const long APP_STORE_ID = 1179336011;
 		// ANdroid Store Name
 		public const string StoreName = "GooglePlay";
 
