@@ -22,8 +22,8 @@ public class MapScreenShotHandler : MonoBehaviour
 	/// <summary>
 	/// Both passes use this size, and each read rectangle covers the whole texture.
 	/// </summary>
-	private int resWidth = 740;
-	private int resHeight = 960;
+	private int resWidth = Constants.screenWidth;
+	private int resHeight = Constants.screenHeight;
 	private int mapCameraLayerMask = -1;
 	private int canvasCameraLayerMask = -1;
 
@@ -50,7 +50,7 @@ public class MapScreenShotHandler : MonoBehaviour
 		if (mapCameraLayerMask == -1)
 		{
 			mapCameraLayerMask = camera.cullingMask;
-			canvasCameraLayerMask = LayerMask.GetMask(new[] { "DogScreenShot" });
+			canvasCameraLayerMask = LayerMask.GetMask("DogScreenShot");
 		}
 
 		// The caption is filled in before rendering starts, so the card pass shows the current
@@ -111,7 +111,7 @@ public class MapScreenShotHandler : MonoBehaviour
 		yield return null;
 		byte[] bytes = screenShot.EncodeToPNG();
 		// Every capture writes over the same file.
-		File.WriteAllBytes(Path.Combine(Application.persistentDataPath, "MapScreenShot.png"), bytes);
+		File.WriteAllBytes(Path.Combine(Application.persistentDataPath, Constants.screenShotName), bytes);
 		yield return null;
 		screenShot.LoadImage(bytes);
 		yield return null;
