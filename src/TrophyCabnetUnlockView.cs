@@ -21,7 +21,7 @@ public class TrophyCabnetUnlockView : BaseView
 	{
 		// The coroutine runs on the view controller, not on this view, so it keeps running
 		// whatever this object's active state.
-		GameController.SharedInstance.viewController.StartCoroutine(Close());
+		GameController.SharedInstance.viewController.StartCoroutine(AnimateUnlock());
 
 		Heading.text =  Language.Instance.GetText(LanguageConstants.TrophyCabnetInfoTitle);
         Body.text =  Language.Instance.GetText(LanguageConstants.TrophyCabnetInfoBody);
@@ -30,12 +30,11 @@ public class TrophyCabnetUnlockView : BaseView
 	}
 
 	/// <summary>
-	/// Despite the name, this only animates and never closes the view. The label pops to half size,
-	/// then waits 3.2 s, which also covers that 0.2 s pop. Label and glow then shrink together in
-	/// 0.2 s, and the description grows over the next 0.2 s, reaching full size about 3.6 s after
-	/// opening.
+	/// The label pops to half size, then waits 3.2 s, which also covers that 0.2 s pop. Label and
+	/// glow then shrink together in 0.2 s, and the description grows over the next 0.2 s, reaching
+	/// full size about 3.6 s after opening. The view stays open.
 	/// </summary>
-	public IEnumerator Close()
+	public IEnumerator AnimateUnlock()
 	{
 		Label.DOScale(.5f, .2f).SetEase(Ease.OutBounce);
 		yield return new WaitForSeconds(3.2f);

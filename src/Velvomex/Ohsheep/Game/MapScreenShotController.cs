@@ -69,15 +69,15 @@ namespace Velvomex.Ohsheep.Game
 
 		void RegisterEvents()
 		{
-			MapScreenShotEvents.ScreenShotEvent.AddListener(HandleUpgradeEvent);
+			MapScreenShotEvents.ScreenShotEvent.AddListener(HandleScreenShotEvent);
 		}
 
 		void UnregisterEvents()
 		{
-			MapScreenShotEvents.ScreenShotEvent.RemoveListener(HandleUpgradeEvent);
+			MapScreenShotEvents.ScreenShotEvent.RemoveListener(HandleScreenShotEvent);
 		}
 
-		void HandleUpgradeEvent(bool isPrestige)
+		void HandleScreenShotEvent(bool isPrestige)
 		{
 			// Only the latest event counts; it picks which reward RewardValue returns.
 			didUserPrestiged = isPrestige;
