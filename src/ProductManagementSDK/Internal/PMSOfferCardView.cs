@@ -22,9 +22,9 @@ namespace ProductManagementSDK.Internal{
 		}
 
 		public void SetGoal(PMSGoalData goalData){
-			// Casting to object forces a reference check; resending the same goal object does
-			// nothing, so its images are not fetched again.
-			if ((object)goal != (object)goalData) {
+			// A reference check: resending the same goal object does nothing, so its images are
+			// not fetched again.
+			if (goal != goalData) {
 				goal = goalData;
 
 				PMSController.GetTextureFromDownloadedImage (goal.iconUrl, UpdateIcon);

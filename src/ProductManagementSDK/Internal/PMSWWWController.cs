@@ -23,8 +23,7 @@ namespace ProductManagementSDK.Internal
 				reqContainer.RequestHeaders = new Dictionary<string, string>();
 				reqContainer.RequestHeaders["Content-Type"] = "application/json";
 
-				var postData = reqContainer.Payload;
-				www = new WWW(reqContainer.FullUrl, postData, reqContainer.RequestHeaders);
+				www = new WWW(reqContainer.FullUrl, reqContainer.Payload, reqContainer.RequestHeaders);
 			}
 			else // CONNECT
 			{
@@ -37,7 +36,7 @@ namespace ProductManagementSDK.Internal
 				www = new WWW(reqContainer.FullUrl, wf);
 			}
 
-			Action<string> wwwSuccessCallback = new Action<string>((string response) =>{
+			Action<string> wwwSuccessCallback = (string response) =>{
 				try {
 					if(response != null)
 					{
@@ -62,9 +61,9 @@ namespace ProductManagementSDK.Internal
 					Debug.LogException(e);
 					throw e;
 				}
-			});
+			};
 
-			Action<string> wwwErrorCallback = new Action<string>((string errorCb)=>{
+			Action<string> wwwErrorCallback = (string errorCb)=>{
 
 				// If something went wrong or service is down 
 				// We will save the response to the container and we can use it later.
@@ -74,7 +73,7 @@ namespace ProductManagementSDK.Internal
 				// reqContainer.Error.
 				if(reqContainer.ErrorCallback != null)
 					reqContainer.ErrorCallback(reqContainer, reqContainer.Error);
-			});
+			};
 
 			// Coroutines need a MonoBehaviour host, so the shared server controller runs this one.
 			PMSServerController.SharedInstance().StartCoroutine( Post( www , wwwSuccessCallback,  wwwErrorCallback) );
